@@ -80,6 +80,7 @@ namespace 音量メモリ
 				{
 					if ( (Data.FormLocation.Y < (Screen.PrimaryScreen.Bounds.Height-this.Size.Height)) )
 					{
+						this.StartPosition = FormStartPosition.Manual;
 						this.DesktopLocation = Data.FormLocation;
 					}
 				}
@@ -204,6 +205,7 @@ namespace 音量メモリ
 			{
 				new CLevelView(this, SetLevel).ShowDialog(this);
 				this.Close();
+				return;
 			}
 			else if ( Data.MinReq == true )
 			{
