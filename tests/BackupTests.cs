@@ -5,7 +5,7 @@ namespace 音量メモリ.Tests
 {
 	public class BackupTests
 	{
-		private static string Settings => CApp.GetUserAppDataPath() + "\\SetupData.xml";
+		internal static string Settings => CApp.GetUserAppDataPath() + "\\SetupData.xml";
 		private static string Backup => CApp.GetUserAppDataPath() + "\\SetupData.xbak";
 
 		[Fact]

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using DllShare;
 using Microsoft.Win32;
 namespace 音量メモリ.Tests
 {
@@ -65,8 +64,7 @@ namespace 音量メモリ.Tests
 			Ui.Run(() =>
 			{
 				CMainForm Form = Ui.Start(new CAppData() { ExitReq = true, Volume2 = 30 });
-				string Settings = CApp.GetUserAppDataPath() + "\\SetupData.xml";
-				File.Delete(Settings);
+				File.Delete(BackupTests.Settings);
 				string Shown = null;
 				using ( System.Windows.Forms.Timer Watch = new System.Windows.Forms.Timer() { Interval = 100 } )
 				{
@@ -78,7 +76,7 @@ namespace 音量メモリ.Tests
 				}
 				Assert.Equal("30", Shown);
 				Assert.True(Form.IsDisposed);
-				Assert.True(File.Exists(Settings));
+				Assert.True(File.Exists(BackupTests.Settings));
 			});
 		}
 
