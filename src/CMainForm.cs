@@ -24,7 +24,7 @@ namespace 音量メモリ
 		private static extern bool DeleteObject ( IntPtr hObject );
 
 		internal CAppData		Data = new CAppData();
-		private Font			Thumbnailfont;
+		private Font			ThumbnailFont;
 		private System.Threading.Mutex mutex;
 		public CMainForm ()
 		{
@@ -32,7 +32,7 @@ namespace 音量メモリ
 			int enable = 1;
 			DwmSetWindowAttribute(Handle, DWMWA_HAS_ICONIC_BITMAP, ref enable, sizeof(int));
 			DwmSetWindowAttribute(Handle, DWMWA_FORCE_ICONIC_REPRESENTATION, ref enable, sizeof(int));
-			Thumbnailfont = new Font("Arial", 16);
+			ThumbnailFont = new Font("Arial", 16);
 			ShareData = Cバージョン情報.GetShareData();
 		}
 
@@ -55,8 +55,8 @@ namespace 音量メモリ
 			{
 				using ( Graphics graphics = Graphics.FromImage( bitmap ) )
 				{
-					string ViewStr = "音量 ： " + DllShare.CFunction.ObjectToString(CVolume.GetMastetVolemeLevel());
-					graphics.DrawString(ViewStr, Thumbnailfont, Brushes.Black, new PointF(10, 10));
+					string ViewStr = "音量 ： " + DllShare.CFunction.ObjectToString(CVolume.GetMasterVolumeLevel());
+					graphics.DrawString(ViewStr, ThumbnailFont, Brushes.Black, new PointF(10, 10));
 				}
 				IntPtr hBitmap = bitmap.GetHbitmap();
 				DwmSetIconicThumbnail(Handle, hBitmap, 0);
@@ -115,7 +115,7 @@ namespace 音量メモリ
 
 		private void CMainForm_Shown ( object sender, EventArgs e )
 		{
-			ButtomTextView();
+			ButtonTextView();
 			if ( Data.InitVolumeReq == true )
 			{
 				CVolume.SetMasterVolume(Data.InitVolumeLevel);
@@ -126,7 +126,7 @@ namespace 音量メモリ
 
 		internal void ViewVolumeLevel ()
 		{
-			ViewVolumeLevel(CVolume.GetMastetVolemeLevel());
+			ViewVolumeLevel(CVolume.GetMasterVolumeLevel());
 		}
 		internal void ViewVolumeLevel ( int Level )
 		{
@@ -152,7 +152,7 @@ namespace 音量メモリ
 			ViewVolumeLevel();
 		}
 
-		private void ButtomTextView ()
+		private void ButtonTextView ()
 		{
 			if ( Data.ExitButtonOff == false )
 			{
@@ -223,17 +223,17 @@ namespace 音量メモリ
 
 		private void B_VolumeDown_Click ( object sender, EventArgs e )
 		{
-			VolemeUpDown(-1);
+			VolumeUpDown(-1);
 		}
 
 		private void B_VolumeUp_Click ( object sender, EventArgs e )
 		{
-			VolemeUpDown(1);
+			VolumeUpDown(1);
 		}
 
-		private void VolemeUpDown ( int n )
+		private void VolumeUpDown ( int n )
 		{
-			ViewVolumeLevel(CVolume.MastetVolemeUpDown(n));
+			ViewVolumeLevel(CVolume.MasterVolumeUpDown(n));
 			DwmInvalidateIconicBitmaps(Handle);
 		}
 
@@ -244,7 +244,7 @@ namespace 音量メモリ
 				Set.ShowDialog();
 			}
 			SetWindowSize();
-			ButtomTextView();
+			ButtonTextView();
 		}
 
 		private void バージョン情報ToolStripMenuItem_Click ( object sender, EventArgs e )

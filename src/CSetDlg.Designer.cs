@@ -16,7 +16,7 @@ namespace 音量メモリ
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.NumericUpDown NUD_Memory4;
         private System.Windows.Forms.CheckBox CB_ExitReq;
-        private System.Windows.Forms.CheckBox CB_MimReq;
+        private System.Windows.Forms.CheckBox CB_MinReq;
         private System.Windows.Forms.CheckBox CB_AutoRunReq;
         private System.Windows.Forms.CheckBox CB_InitVolumeReq;
         private System.Windows.Forms.NumericUpDown NUD_InitVolumeLevel;
@@ -54,7 +54,7 @@ namespace 音量メモリ
             this.label4 = new Label();
             this.NUD_Memory4 = new NumericUpDown();
             this.CB_ExitReq = new CheckBox();
-            this.CB_MimReq = new CheckBox();
+            this.CB_MinReq = new CheckBox();
             this.CB_AutoRunReq = new CheckBox();
             this.CB_InitVolumeReq = new CheckBox();
             this.NUD_InitVolumeLevel = new NumericUpDown();
@@ -143,16 +143,16 @@ namespace 音量メモリ
             this.CB_ExitReq.UseVisualStyleBackColor = true;
             this.CB_ExitReq.CheckedChanged += this.CB_ExitReq_CheckedChanged;
             // 
-            // CB_MimReq
+            // CB_MinReq
             // 
-            this.CB_MimReq.AutoSize = true;
-            this.CB_MimReq.Location = new Point(12, 205);
-            this.CB_MimReq.Name = "CB_MimReq";
-            this.CB_MimReq.Size = new Size(200, 19);
-            this.CB_MimReq.TabIndex = 6;
-            this.CB_MimReq.Text = "メモリ選択後音量メモリを最小化する";
-            this.CB_MimReq.UseVisualStyleBackColor = true;
-            this.CB_MimReq.CheckedChanged += this.CB_MimReq_CheckedChanged;
+            this.CB_MinReq.AutoSize = true;
+            this.CB_MinReq.Location = new Point(12, 205);
+            this.CB_MinReq.Name = "CB_MinReq";
+            this.CB_MinReq.Size = new Size(200, 19);
+            this.CB_MinReq.TabIndex = 6;
+            this.CB_MinReq.Text = "メモリ選択後音量メモリを最小化する";
+            this.CB_MinReq.UseVisualStyleBackColor = true;
+            this.CB_MinReq.CheckedChanged += this.CB_MinReq_CheckedChanged;
             // 
             // CB_AutoRunReq
             // 
@@ -223,7 +223,7 @@ namespace 音量メモリ
             this.Controls.Add(this.CB_ExitButtonOff);
             this.Controls.Add(this.CB_InitVolumeReq);
             this.Controls.Add(this.CB_AutoRunReq);
-            this.Controls.Add(this.CB_MimReq);
+            this.Controls.Add(this.CB_MinReq);
             this.Controls.Add(this.CB_ExitReq);
             this.Controls.Add(this.NUD_Memory4);
             this.Controls.Add(this.NUD_Memory3);

@@ -26,7 +26,7 @@ namespace 音量メモリ
             this.NUD_InitVolumeLevel.Value = Data.InitVolumeLevel;
             this.CB_ExitButtonOff.Checked = Data.ExitButtonOff;
             this.CB_ExitReq.Checked = Data.ExitReq;
-            this.CB_MimReq.Checked = Data.MinReq;
+            this.CB_MinReq.Checked = Data.MinReq;
             Init = true;
         }
 
@@ -43,7 +43,7 @@ namespace 音量メモリ
             Data.InitVolumeLevel = (int)this.NUD_InitVolumeLevel.Value;
             Data.ExitButtonOff = this.CB_ExitButtonOff.Checked;
             Data.ExitReq = this.CB_ExitReq.Checked;
-            Data.MinReq = this.CB_MimReq.Checked;
+            Data.MinReq = this.CB_MinReq.Checked;
         }
 
         private void CB_AutoRunReq_CheckedChanged(object sender, EventArgs e)
@@ -53,7 +53,7 @@ namespace 音量メモリ
                 if (CB_AutoRunReq.Checked)
                 {
                     this.CB_ExitButtonOff.Checked = true;
-                    this.CB_MimReq.Checked = true;
+                    this.CB_MinReq.Checked = true;
                 }
                 else
                 {
@@ -87,11 +87,11 @@ namespace 音量メモリ
             }
         }
 
-        private void CB_MimReq_CheckedChanged(object sender, EventArgs e)
+        private void CB_MinReq_CheckedChanged(object sender, EventArgs e)
         {
             if (Init)
             {
-                if (CB_MimReq.Checked)
+                if (CB_MinReq.Checked)
                 {
                     this.CB_ExitReq.Checked = false;
                 }
@@ -104,7 +104,7 @@ namespace 音量メモリ
             {
                 if (CB_ExitReq.Checked)
                 {
-                    this.CB_MimReq.Checked = false;
+                    this.CB_MinReq.Checked = false;
                 }
             }
         }

@@ -6,7 +6,7 @@ namespace 音量メモリ
 	{
 		private static int Level = 50;
 
-		internal static int GetMastetVolemeLevel ()
+		internal static int GetMasterVolumeLevel ()
 		{
 			return Level;
 		}
@@ -17,7 +17,7 @@ namespace 音量メモリ
 			return Level;
 		}
 
-		internal static int MastetVolemeUpDown ( int n )
+		internal static int MasterVolumeUpDown ( int n )
 		{
 			return SetMasterVolume(Level + n);
 		}

@@ -144,7 +144,7 @@ namespace 音量メモリ.Tests
 					Memory1.Value = 15;
 					Ui.Find<CheckBox>(Dialog, "CB_UpDownKey").Checked = true;
 					Ui.Find<CheckBox>(Dialog, "CB_SlideBar").Checked = true;
-					CheckBox Exit = Ui.Find<CheckBox>(Dialog, "CB_ExitReq"), Minimize = Ui.Find<CheckBox>(Dialog, "CB_MimReq");
+					CheckBox Exit = Ui.Find<CheckBox>(Dialog, "CB_ExitReq"), Minimize = Ui.Find<CheckBox>(Dialog, "CB_MinReq");
 					Minimize.Checked = true;
 					Exit.Checked = true;
 					Assert.False(Minimize.Checked);
@@ -173,7 +173,7 @@ namespace 音量メモリ.Tests
 					AutoRun.Checked = true;
 					Assert.Equal(Application.ExecutablePath, RunValue());
 					Assert.True(Ui.Find<CheckBox>(Dialog, "CB_ExitButtonOff").Checked);
-					Assert.True(Ui.Find<CheckBox>(Dialog, "CB_MimReq").Checked);
+					Assert.True(Ui.Find<CheckBox>(Dialog, "CB_MinReq").Checked);
 					AutoRun.Checked = false;
 					Assert.Null(RunValue());
 					Assert.False(Ui.Find<CheckBox>(Dialog, "CB_ExitButtonOff").Checked);
