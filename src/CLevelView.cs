@@ -15,10 +15,7 @@ namespace 音量メモリ
 		private void T_Timer_Tick ( object sender, EventArgs e )
 		{
 			T_Timer.Stop();
-			switch ( true )
-			{
-				default:	this.DialogResult = DialogResult.OK;	break;
-			}
+			this.DialogResult = DialogResult.OK;
 		}
 	}
 }
