@@ -26,7 +26,7 @@ namespace 音量メモリ
 				};
 				using ( StreamReader sr = new StreamReader(FilePath) )
 				{
-					using ( System.Xml.XmlReader reader = System.Xml.XmlReader.Create(sr, Settings) )
+					using ( XmlReader reader = XmlReader.Create(sr, Settings) )
 					{
 						try
 						{

@@ -55,7 +55,7 @@ namespace 音量メモリ
 			{
 				using ( Graphics graphics = Graphics.FromImage( bitmap ) )
 				{
-					string ViewStr = "音量 ： " + DllShare.CFunction.ObjectToString(CVolume.GetMasterVolumeLevel());
+					string ViewStr = "音量 ： " + CFunction.ObjectToString(CVolume.GetMasterVolumeLevel());
 					graphics.DrawString(ViewStr, ThumbnailFont, Brushes.Black, new PointF(10, 10));
 				}
 				IntPtr hBitmap = bitmap.GetHbitmap();
@@ -120,7 +120,7 @@ namespace 音量メモリ
 			{
 				CVolume.SetMasterVolume(Data.InitVolumeLevel);
 			}
-			DllShare.CAutoVersionCheck.Check(ShareData);
+			CAutoVersionCheck.Check(ShareData);
 			this.ViewVolumeLevel();
 		}
 
@@ -257,7 +257,7 @@ namespace 音量メモリ
 
 		private void 取扱説明書ToolStripMenuItem_Click ( object sender, EventArgs e )
 		{
-			DllShare.CVersionDlg.ViewManual();
+			CVersionDlg.ViewManual();
 		}
 
 		private void サポートページToolStripMenuItem_Click ( object sender, EventArgs e )
